@@ -1,0 +1,15 @@
+using BelriTo.DataModel;
+using BelriTo.DataModel.Entities;
+using System.Data.Objects;
+using System.Data.EntityClient;
+using BelriTo.BusinessLogic.TreeProperties.Helper;
+namespace BelriTo.BusinessLogic
+{
+    public static class DeviceBL
+    {
+        /// <summary>
+        /// Declared but not used by anything in this class.
+        /// </summary>
+        static BelriToLocationEntities dbContext = null;
+    }
+}

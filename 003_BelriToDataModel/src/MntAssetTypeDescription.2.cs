@@ -1,0 +1,11 @@
+namespace BelriTo.DataModel
+{
+    #region Contexts
+    
+    #endregion
+    
+    #region Entities
+    
+    #endregion
+    
+}
