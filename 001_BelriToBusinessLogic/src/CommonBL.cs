@@ -16,11 +16,11 @@ namespace BelriTo.BusinessLogic
         /// </summary>
         /// <param name="assetId">The asset id.</param>
         /// <returns>Cape Properties of Asset</returns>
-        public static System.Data.Objects.ObjectResult<CapeAssetProperties> GetCapeProperties(Guid assetId)
+        public static System.Data.Entity.Core.Objects.ObjectResult<CapeAssetProperties> GetCapeProperties(Guid assetId)
         {
             // Declared outside the using block so that the result can be returned after the
             // context is disposed.
-            System.Data.Objects.ObjectResult<CapeAssetProperties> capeProperties;
+            System.Data.Entity.Core.Objects.ObjectResult<CapeAssetProperties> capeProperties;
             using (var dataContext = new BelriToRelayEntities())
             {
                 // Null is always passed as the second argument of the stored function.

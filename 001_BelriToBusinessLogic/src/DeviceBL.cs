@@ -1,7 +1,7 @@
 using BelriTo.DataModel;
 using BelriTo.DataModel.Entities;
-using System.Data.Objects;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.EntityClient;
 using BelriTo.BusinessLogic.TreeProperties.Helper;
 namespace BelriTo.BusinessLogic
 {

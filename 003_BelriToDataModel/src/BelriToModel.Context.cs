@@ -1,8 +1,8 @@
 namespace BelriTo.DataModel
 {
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     
     /// <summary>
     /// Entity Framework object context for the asset-maintenance model. It tracks every entity it

@@ -1,8 +1,16 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("BelriToModel", "FK_MntFolder_MntFolder", "MntFolder", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(BelriTo.DataModel.MntFolder), "MntFolder1", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BelriTo.DataModel.MntFolder), true)]
+[assembly: EdmRelationshipAttribute("BelriToModel", "FK_MntFolder_MntLocationType", "MntLocationType", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(BelriTo.DataModel.MntLocationType), "MntFolder", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(BelriTo.DataModel.MntFolder), true)]
+
+#endregion
 
 namespace BelriTo.DataModel
 {

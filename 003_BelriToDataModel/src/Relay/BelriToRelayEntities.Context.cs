@@ -3,8 +3,8 @@
 namespace BelriTo.DataModel.Relay
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// Object context for the relay model. Every constructor uses "BelriToRelayEntities" as the

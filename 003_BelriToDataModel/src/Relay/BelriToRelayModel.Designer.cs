@@ -3,7 +3,7 @@
 namespace BelriTo.DataModel.Relay
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
 
     [EdmEntityTypeAttribute(NamespaceName="RelayModel", Name="CapeRelaySetting")]

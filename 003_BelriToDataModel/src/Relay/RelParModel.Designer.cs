@@ -5,8 +5,8 @@ namespace BelriTo.DataModel.Relay
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RelayModel", Name="RelParModel")]
-    public class RelParModel : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RelayModel", Name="RelParModel")]
+    public class RelParModel : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -45,7 +45,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid RelParModelID
         {
             get
@@ -57,7 +57,7 @@ namespace BelriTo.DataModel.Relay
                 if (_RelParModelID != value)
                 {
                     this.ReportPropertyChanging("RelParModelID");
-                    this._RelParModelID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._RelParModelID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("RelParModelID");
                 }
             }
@@ -68,7 +68,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> Deleted
         {
             get
@@ -78,7 +78,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("Deleted");
-                this._Deleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Deleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Deleted");
             }
         }
@@ -88,7 +88,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Guid> RelParPatternID
         {
             get
@@ -98,7 +98,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("RelParPatternID");
-                this._RelParPatternID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._RelParPatternID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RelParPatternID");
             }
         }
@@ -108,7 +108,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Guid> RelParBlockID
         {
             get
@@ -118,7 +118,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("RelParBlockID");
-                this._RelParBlockID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._RelParBlockID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RelParBlockID");
             }
         }
@@ -128,7 +128,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Guid> RelParEnumID
         {
             get
@@ -138,7 +138,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("RelParEnumID");
-                this._RelParEnumID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._RelParEnumID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RelParEnumID");
             }
         }
@@ -148,7 +148,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Guid> PhysicalValueTypeID
         {
             get
@@ -158,7 +158,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("PhysicalValueTypeID");
-                this._PhysicalValueTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._PhysicalValueTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PhysicalValueTypeID");
             }
         }
@@ -168,7 +168,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String XRioID
         {
             get
@@ -178,7 +178,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("XRioID");
-                this._XRioID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._XRioID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("XRioID");
             }
         }
@@ -188,7 +188,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean Obsolete
         {
             get
@@ -198,7 +198,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("Obsolete");
-                this._Obsolete = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Obsolete = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Obsolete");
             }
         }
@@ -208,7 +208,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean UserFlag
         {
             get
@@ -218,7 +218,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("UserFlag");
-                this._UserFlag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._UserFlag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("UserFlag");
             }
         }
@@ -228,7 +228,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean HelperFlag
         {
             get
@@ -238,7 +238,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("HelperFlag");
-                this._HelperFlag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._HelperFlag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("HelperFlag");
             }
         }
@@ -248,7 +248,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean LockedFlag
         {
             get
@@ -258,7 +258,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("LockedFlag");
-                this._LockedFlag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._LockedFlag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("LockedFlag");
             }
         }
@@ -268,7 +268,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean RequiredFlag
         {
             get
@@ -278,7 +278,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("RequiredFlag");
-                this._RequiredFlag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._RequiredFlag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("RequiredFlag");
             }
         }
@@ -288,7 +288,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean SheetFlag
         {
             get
@@ -298,7 +298,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("SheetFlag");
-                this._SheetFlag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._SheetFlag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("SheetFlag");
             }
         }
@@ -308,7 +308,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean FormulaFlag
         {
             get
@@ -318,7 +318,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("FormulaFlag");
-                this._FormulaFlag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._FormulaFlag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("FormulaFlag");
             }
         }
@@ -328,7 +328,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         public global::System.Boolean XRioFlag
         {
             get
@@ -338,7 +338,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("XRioFlag");
-                this._XRioFlag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._XRioFlag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("XRioFlag");
             }
         }
@@ -348,7 +348,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Boolean> ReportFlag
         {
             get
@@ -358,7 +358,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ReportFlag");
-                this._ReportFlag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._ReportFlag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ReportFlag");
             }
         }
@@ -368,7 +368,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String Address
         {
             get
@@ -378,7 +378,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("Address");
-                this._Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("Address");
             }
         }
@@ -388,7 +388,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamTag
         {
             get
@@ -398,7 +398,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamTag");
-                this._ParamTag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamTag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamTag");
             }
         }
@@ -408,7 +408,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String MappingTag
         {
             get
@@ -418,7 +418,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("MappingTag");
-                this._MappingTag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MappingTag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MappingTag");
             }
         }
@@ -428,7 +428,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String CapeTag
         {
             get
@@ -438,7 +438,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("CapeTag");
-                this._CapeTag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._CapeTag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("CapeTag");
             }
         }
@@ -448,7 +448,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String AspenTag
         {
             get
@@ -458,7 +458,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("AspenTag");
-                this._AspenTag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._AspenTag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("AspenTag");
             }
         }
@@ -468,7 +468,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String IEC61850Tag
         {
             get
@@ -478,7 +478,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("IEC61850Tag");
-                this._IEC61850Tag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._IEC61850Tag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("IEC61850Tag");
             }
         }
@@ -488,7 +488,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String NeplanTag
         {
             get
@@ -498,7 +498,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("NeplanTag");
-                this._NeplanTag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._NeplanTag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("NeplanTag");
             }
         }
@@ -508,7 +508,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String DataType
         {
             get
@@ -518,7 +518,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("DataType");
-                this._DataType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._DataType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("DataType");
             }
         }
@@ -528,7 +528,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String FormulaPrim2Sec
         {
             get
@@ -538,7 +538,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("FormulaPrim2Sec");
-                this._FormulaPrim2Sec = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._FormulaPrim2Sec = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FormulaPrim2Sec");
             }
         }
@@ -548,7 +548,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String FormulaSec2Prim
         {
             get
@@ -558,7 +558,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("FormulaSec2Prim");
-                this._FormulaSec2Prim = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._FormulaSec2Prim = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FormulaSec2Prim");
             }
         }
@@ -568,7 +568,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String FormulaSec
         {
             get
@@ -578,7 +578,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("FormulaSec");
-                this._FormulaSec = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._FormulaSec = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FormulaSec");
             }
         }
@@ -588,7 +588,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String FormulaActual
         {
             get
@@ -598,7 +598,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("FormulaActual");
-                this._FormulaActual = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._FormulaActual = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FormulaActual");
             }
         }
@@ -608,7 +608,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String FormulaData
         {
             get
@@ -618,7 +618,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("FormulaData");
-                this._FormulaData = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._FormulaData = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("FormulaData");
             }
         }
@@ -628,7 +628,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> CalcOrderActual
         {
             get
@@ -638,7 +638,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("CalcOrderActual");
-                this._CalcOrderActual = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._CalcOrderActual = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("CalcOrderActual");
             }
         }
@@ -648,7 +648,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Double> MinValue
         {
             get
@@ -658,7 +658,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("MinValue");
-                this._MinValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MinValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MinValue");
             }
         }
@@ -668,7 +668,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Double> MaxValue
         {
             get
@@ -678,7 +678,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("MaxValue");
-                this._MaxValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._MaxValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("MaxValue");
             }
         }
@@ -688,7 +688,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Double> Step
         {
             get
@@ -698,7 +698,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("Step");
-                this._Step = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Step = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Step");
             }
         }
@@ -708,7 +708,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UnitENU
         {
             get
@@ -718,7 +718,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("UnitENU");
-                this._UnitENU = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UnitENU = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UnitENU");
             }
         }
@@ -728,7 +728,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UnitDEU
         {
             get
@@ -738,7 +738,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("UnitDEU");
-                this._UnitDEU = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UnitDEU = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UnitDEU");
             }
         }
@@ -748,7 +748,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UnitFRA
         {
             get
@@ -758,7 +758,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("UnitFRA");
-                this._UnitFRA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UnitFRA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UnitFRA");
             }
         }
@@ -768,7 +768,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UnitESP
         {
             get
@@ -778,7 +778,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("UnitESP");
-                this._UnitESP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UnitESP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UnitESP");
             }
         }
@@ -788,7 +788,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UnitPTB
         {
             get
@@ -798,7 +798,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("UnitPTB");
-                this._UnitPTB = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UnitPTB = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UnitPTB");
             }
         }
@@ -808,7 +808,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UnitSLV
         {
             get
@@ -818,7 +818,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("UnitSLV");
-                this._UnitSLV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UnitSLV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UnitSLV");
             }
         }
@@ -828,7 +828,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UnitHRV
         {
             get
@@ -838,7 +838,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("UnitHRV");
-                this._UnitHRV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UnitHRV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UnitHRV");
             }
         }
@@ -848,7 +848,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UnitELL
         {
             get
@@ -858,7 +858,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("UnitELL");
-                this._UnitELL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UnitELL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UnitELL");
             }
         }
@@ -868,7 +868,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String UnitMultiplier
         {
             get
@@ -878,7 +878,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("UnitMultiplier");
-                this._UnitMultiplier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._UnitMultiplier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("UnitMultiplier");
             }
         }
@@ -888,7 +888,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamNameENU
         {
             get
@@ -898,7 +898,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamNameENU");
-                this._ParamNameENU = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamNameENU = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamNameENU");
             }
         }
@@ -908,7 +908,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamNameDEU
         {
             get
@@ -918,7 +918,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamNameDEU");
-                this._ParamNameDEU = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamNameDEU = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamNameDEU");
             }
         }
@@ -928,7 +928,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamNameFRA
         {
             get
@@ -938,7 +938,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamNameFRA");
-                this._ParamNameFRA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamNameFRA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamNameFRA");
             }
         }
@@ -948,7 +948,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamNameESP
         {
             get
@@ -958,7 +958,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamNameESP");
-                this._ParamNameESP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamNameESP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamNameESP");
             }
         }
@@ -968,7 +968,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamNamePTB
         {
             get
@@ -978,7 +978,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamNamePTB");
-                this._ParamNamePTB = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamNamePTB = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamNamePTB");
             }
         }
@@ -988,7 +988,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamNameSLV
         {
             get
@@ -998,7 +998,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamNameSLV");
-                this._ParamNameSLV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamNameSLV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamNameSLV");
             }
         }
@@ -1008,7 +1008,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamNameHRV
         {
             get
@@ -1018,7 +1018,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamNameHRV");
-                this._ParamNameHRV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamNameHRV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamNameHRV");
             }
         }
@@ -1028,7 +1028,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamNameELL
         {
             get
@@ -1038,7 +1038,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamNameELL");
-                this._ParamNameELL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamNameELL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamNameELL");
             }
         }
@@ -1048,7 +1048,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamDescENU
         {
             get
@@ -1058,7 +1058,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamDescENU");
-                this._ParamDescENU = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamDescENU = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamDescENU");
             }
         }
@@ -1068,7 +1068,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamDescDEU
         {
             get
@@ -1078,7 +1078,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamDescDEU");
-                this._ParamDescDEU = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamDescDEU = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamDescDEU");
             }
         }
@@ -1088,7 +1088,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamDescFRA
         {
             get
@@ -1098,7 +1098,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamDescFRA");
-                this._ParamDescFRA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamDescFRA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamDescFRA");
             }
         }
@@ -1108,7 +1108,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamDescESP
         {
             get
@@ -1118,7 +1118,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamDescESP");
-                this._ParamDescESP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamDescESP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamDescESP");
             }
         }
@@ -1128,7 +1128,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamDescPTB
         {
             get
@@ -1138,7 +1138,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamDescPTB");
-                this._ParamDescPTB = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamDescPTB = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamDescPTB");
             }
         }
@@ -1148,7 +1148,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamDescSLV
         {
             get
@@ -1158,7 +1158,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamDescSLV");
-                this._ParamDescSLV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamDescSLV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamDescSLV");
             }
         }
@@ -1168,7 +1168,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamDescHRV
         {
             get
@@ -1178,7 +1178,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamDescHRV");
-                this._ParamDescHRV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamDescHRV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamDescHRV");
             }
         }
@@ -1188,7 +1188,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamDescELL
         {
             get
@@ -1198,7 +1198,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamDescELL");
-                this._ParamDescELL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamDescELL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamDescELL");
             }
         }
@@ -1208,7 +1208,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamPathENU
         {
             get
@@ -1218,7 +1218,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamPathENU");
-                this._ParamPathENU = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamPathENU = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamPathENU");
             }
         }
@@ -1228,7 +1228,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamPathDEU
         {
             get
@@ -1238,7 +1238,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamPathDEU");
-                this._ParamPathDEU = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamPathDEU = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamPathDEU");
             }
         }
@@ -1248,7 +1248,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamPathFRA
         {
             get
@@ -1258,7 +1258,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamPathFRA");
-                this._ParamPathFRA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamPathFRA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamPathFRA");
             }
         }
@@ -1268,7 +1268,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamPathESP
         {
             get
@@ -1278,7 +1278,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamPathESP");
-                this._ParamPathESP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamPathESP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamPathESP");
             }
         }
@@ -1288,7 +1288,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamPathPTB
         {
             get
@@ -1298,7 +1298,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamPathPTB");
-                this._ParamPathPTB = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamPathPTB = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamPathPTB");
             }
         }
@@ -1308,7 +1308,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamPathSLV
         {
             get
@@ -1318,7 +1318,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamPathSLV");
-                this._ParamPathSLV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamPathSLV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamPathSLV");
             }
         }
@@ -1328,7 +1328,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamPathHRV
         {
             get
@@ -1338,7 +1338,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamPathHRV");
-                this._ParamPathHRV = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamPathHRV = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamPathHRV");
             }
         }
@@ -1348,7 +1348,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String ParamPathELL
         {
             get
@@ -1358,7 +1358,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("ParamPathELL");
-                this._ParamPathELL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._ParamPathELL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("ParamPathELL");
             }
         }
@@ -1368,7 +1368,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.Int32> Sort
         {
             get
@@ -1378,7 +1378,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("Sort");
-                this._Sort = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._Sort = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("Sort");
             }
         }
@@ -1388,7 +1388,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String LinkToXRIO
         {
             get
@@ -1398,7 +1398,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("LinkToXRIO");
-                this._LinkToXRIO = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._LinkToXRIO = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("LinkToXRIO");
             }
         }
@@ -1408,7 +1408,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String LinkNamePath
         {
             get
@@ -1418,7 +1418,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("LinkNamePath");
-                this._LinkNamePath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._LinkNamePath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("LinkNamePath");
             }
         }
@@ -1428,7 +1428,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String LinkIDsPath
         {
             get
@@ -1438,7 +1438,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("LinkIDsPath");
-                this._LinkIDsPath = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._LinkIDsPath = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("LinkIDsPath");
             }
         }
@@ -1448,7 +1448,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String GarvarenUserName
         {
             get
@@ -1458,7 +1458,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("GarvarenUserName");
-                this._GarvarenUserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._GarvarenUserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("GarvarenUserName");
             }
         }
@@ -1468,7 +1468,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String LoginName
         {
             get
@@ -1478,7 +1478,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("LoginName");
-                this._LoginName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._LoginName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("LoginName");
             }
         }
@@ -1488,7 +1488,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.String MachineName
         {
             get
@@ -1498,7 +1498,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("MachineName");
-                this._MachineName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                this._MachineName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("MachineName");
             }
         }
@@ -1508,7 +1508,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> DateCreated
         {
             get
@@ -1518,7 +1518,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("DateCreated");
-                this._DateCreated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DateCreated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateCreated");
             }
         }
@@ -1528,7 +1528,7 @@ namespace BelriTo.DataModel.Relay
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         public global::System.Nullable<global::System.DateTime> DateLastUpdate
         {
             get
@@ -1538,7 +1538,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 this.ReportPropertyChanging("DateLastUpdate");
-                this._DateLastUpdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                this._DateLastUpdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DateLastUpdate");
             }
         }

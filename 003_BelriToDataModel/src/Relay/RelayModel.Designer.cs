@@ -7,8 +7,8 @@ namespace BelriTo.DataModel.Relay
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RelayModel", Name="RelaySetNom")]
-    public class RelaySetNom : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RelayModel", Name="RelaySetNom")]
+    public class RelaySetNom : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -30,7 +30,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid RelaySetNomID
         {
@@ -43,7 +43,7 @@ namespace BelriTo.DataModel.Relay
                 if (_RelaySetNomID != value)
                 {
                     ReportPropertyChanging("RelaySetNomID");
-                    _RelaySetNomID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RelaySetNomID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("RelaySetNomID");
                 }
             }
@@ -53,7 +53,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Deleted
         {
@@ -64,7 +64,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("Deleted");
-                _Deleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Deleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Deleted");
             }
         }
@@ -73,7 +73,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> AssetID
         {
@@ -84,7 +84,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("AssetID");
-                _AssetID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AssetID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AssetID");
             }
         }
@@ -93,7 +93,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> RelParBaseTempID
         {
@@ -104,7 +104,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("RelParBaseTempID");
-                _RelParBaseTempID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RelParBaseTempID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RelParBaseTempID");
             }
         }
@@ -113,7 +113,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> RelParPatternID
         {
@@ -124,7 +124,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("RelParPatternID");
-                _RelParPatternID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RelParPatternID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RelParPatternID");
             }
         }
@@ -133,7 +133,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Selected
         {
@@ -144,7 +144,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("Selected");
-                _Selected = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Selected = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Selected");
             }
         }
@@ -153,7 +153,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DateSetting
         {
@@ -164,7 +164,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("DateSetting");
-                _DateSetting = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateSetting = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateSetting");
             }
         }
@@ -173,7 +173,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SetNomName
         {
@@ -184,7 +184,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("SetNomName");
-                _SetNomName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SetNomName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SetNomName");
             }
         }
@@ -193,7 +193,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ResponsiblePerson
         {
@@ -204,7 +204,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("ResponsiblePerson");
-                _ResponsiblePerson = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ResponsiblePerson = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ResponsiblePerson");
             }
         }
@@ -213,7 +213,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comment
         {
@@ -224,7 +224,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("Comment");
-                _Comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comment");
             }
         }
@@ -233,7 +233,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String IpsUserName
         {
@@ -244,7 +244,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("IpsUserName");
-                _IpsUserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _IpsUserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("IpsUserName");
             }
         }
@@ -253,7 +253,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LoginName
         {
@@ -264,7 +264,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("LoginName");
-                _LoginName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LoginName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LoginName");
             }
         }
@@ -273,7 +273,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MachineName
         {
@@ -284,7 +284,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("MachineName");
-                _MachineName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MachineName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MachineName");
             }
         }
@@ -293,7 +293,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DateCreated
         {
@@ -304,7 +304,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("DateCreated");
-                _DateCreated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateCreated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateCreated");
             }
         }
@@ -313,7 +313,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DateLastUpdate
         {
@@ -324,7 +324,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("DateLastUpdate");
-                _DateLastUpdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateLastUpdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateLastUpdate");
             }
         }
@@ -339,8 +339,8 @@ namespace BelriTo.DataModel.Relay
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RelayModel", Name="RelayType")]
-    public class RelayType : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RelayModel", Name="RelayType")]
+    public class RelayType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -362,7 +362,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid RelayTypeID
         {
@@ -375,7 +375,7 @@ namespace BelriTo.DataModel.Relay
                 if (_RelayTypeID != value)
                 {
                     ReportPropertyChanging("RelayTypeID");
-                    _RelayTypeID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RelayTypeID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("RelayTypeID");
                 }
             }
@@ -385,7 +385,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Deleted
         {
@@ -396,7 +396,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("Deleted");
-                _Deleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Deleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Deleted");
             }
         }
@@ -405,7 +405,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> GroupID
         {
@@ -416,7 +416,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("GroupID");
-                _GroupID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _GroupID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("GroupID");
             }
         }
@@ -425,7 +425,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> RelayDescID
         {
@@ -436,7 +436,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("RelayDescID");
-                _RelayDescID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RelayDescID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RelayDescID");
             }
         }
@@ -445,7 +445,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> RelParPatternID
         {
@@ -456,7 +456,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("RelParPatternID");
-                _RelParPatternID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RelParPatternID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RelParPatternID");
             }
         }
@@ -465,7 +465,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> XRIO_ID
         {
@@ -476,7 +476,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("XRIO_ID");
-                _XRIO_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _XRIO_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("XRIO_ID");
             }
         }
@@ -485,7 +485,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> RelParManufID
         {
@@ -496,7 +496,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("RelParManufID");
-                _RelParManufID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RelParManufID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RelParManufID");
             }
         }
@@ -505,7 +505,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> RelResPatternID
         {
@@ -516,7 +516,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("RelResPatternID");
-                _RelResPatternID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RelResPatternID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RelResPatternID");
             }
         }
@@ -525,7 +525,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean UserFlag
         {
@@ -536,7 +536,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("UserFlag");
-                _UserFlag = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _UserFlag = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("UserFlag");
             }
         }
@@ -545,7 +545,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RelayName
         {
@@ -556,7 +556,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("RelayName");
-                _RelayName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RelayName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("RelayName");
             }
         }
@@ -565,7 +565,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String RelayVersion
         {
@@ -576,7 +576,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("RelayVersion");
-                _RelayVersion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RelayVersion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("RelayVersion");
             }
         }
@@ -585,7 +585,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Comment
         {
@@ -596,7 +596,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("Comment");
-                _Comment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Comment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Comment");
             }
         }
@@ -605,7 +605,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> IpsUserID
         {
@@ -616,7 +616,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("IpsUserID");
-                _IpsUserID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IpsUserID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IpsUserID");
             }
         }
@@ -625,7 +625,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String IpsUserName
         {
@@ -636,7 +636,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("IpsUserName");
-                _IpsUserName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _IpsUserName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("IpsUserName");
             }
         }
@@ -645,7 +645,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LoginName
         {
@@ -656,7 +656,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("LoginName");
-                _LoginName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LoginName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LoginName");
             }
         }
@@ -665,7 +665,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MachineName
         {
@@ -676,7 +676,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("MachineName");
-                _MachineName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MachineName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MachineName");
             }
         }
@@ -685,7 +685,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DateCreated
         {
@@ -696,7 +696,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("DateCreated");
-                _DateCreated = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateCreated = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateCreated");
             }
         }
@@ -705,7 +705,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DateLastUpdate
         {
@@ -716,7 +716,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("DateLastUpdate");
-                _DateLastUpdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateLastUpdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateLastUpdate");
             }
         }
@@ -730,9 +730,9 @@ namespace BelriTo.DataModel.Relay
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RelayModel", Name="RelParBaseSet")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="RelayModel", Name="RelParBaseSet")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class RelParBaseSet : global::System.Data.Objects.DataClasses.EntityObject
+    public class RelParBaseSet : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -754,7 +754,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid RelParBaseSetID
         {
@@ -767,7 +767,7 @@ namespace BelriTo.DataModel.Relay
                 if (_RelParBaseSetID != value)
                 {
                     ReportPropertyChanging("RelParBaseSetID");
-                    _RelParBaseSetID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _RelParBaseSetID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("RelParBaseSetID");
                 }
             }
@@ -777,7 +777,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Deleted
         {
@@ -788,7 +788,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("Deleted");
-                _Deleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Deleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Deleted");
             }
         }
@@ -797,7 +797,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> RelParPatternID
         {
@@ -808,7 +808,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("RelParPatternID");
-                _RelParPatternID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RelParPatternID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RelParPatternID");
             }
         }
@@ -817,7 +817,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> RelParBaseTempID
         {
@@ -828,7 +828,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("RelParBaseTempID");
-                _RelParBaseTempID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _RelParBaseTempID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("RelParBaseTempID");
             }
         }
@@ -837,7 +837,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Obsolete
         {
@@ -848,7 +848,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("Obsolete");
-                _Obsolete = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Obsolete = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Obsolete");
             }
         }
@@ -857,7 +857,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SetName
         {
@@ -868,7 +868,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("SetName");
-                _SetName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SetName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SetName");
             }
         }
@@ -877,7 +877,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SetDesc
         {
@@ -888,7 +888,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("SetDesc");
-                _SetDesc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SetDesc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SetDesc");
             }
         }
@@ -897,7 +897,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String LoginName
         {
@@ -908,7 +908,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("LoginName");
-                _LoginName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LoginName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LoginName");
             }
         }
@@ -917,7 +917,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MachineName
         {
@@ -928,7 +928,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("MachineName");
-                _MachineName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MachineName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MachineName");
             }
         }
@@ -937,7 +937,7 @@ namespace BelriTo.DataModel.Relay
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> DateLastUpdate
         {
@@ -948,7 +948,7 @@ namespace BelriTo.DataModel.Relay
             set
             {
                 ReportPropertyChanging("DateLastUpdate");
-                _DateLastUpdate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DateLastUpdate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DateLastUpdate");
             }
         }

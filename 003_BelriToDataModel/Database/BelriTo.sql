@@ -1,0 +1,177 @@
+-- SQLite schema of the BelriToLORRIRIA asset database: one table per mapped entity.
+-- Create a database with: sqlite3 BelriTo.db < BelriTo.sql
+
+CREATE TABLE MntAsset (
+    AssetId uniqueidentifier NOT NULL PRIMARY KEY,
+    FolderId uniqueidentifier,
+    Owner nvarchar(50),
+    Name nvarchar(50),
+    Comment nvarchar(200),
+    AssetTypeId uniqueidentifier,
+    InternalRefNumber nvarchar(256),
+    BookkeepingNumber nvarchar(256),
+    CreationDate datetime,
+    LastUpdate datetime,
+    Deleted datetime,
+    DiscardDate datetime,
+    Barcode nvarchar(36),
+    SapEQUNR nvarchar(18),
+    VerifyDate datetime,
+    VerifiedBy nvarchar(50),
+    CreationOrigin int,
+    CreatedByLogin nvarchar(50),
+    CreatedOnMachine nvarchar(50),
+    ExcludedFromSAP bit,
+    GPS_Latitude float,
+    GPS_Longitude float,
+    GPS_InitData nvarchar(100),
+    ParentAssetId uniqueidentifier
+);
+
+CREATE TABLE MntFolder (
+    FolderId uniqueidentifier NOT NULL PRIMARY KEY,
+    ParentFolderId uniqueidentifier,
+    Type int,
+    Name nvarchar(50),
+    LocationTypeID uniqueidentifier,
+    Deleted datetime,
+    NameENU nvarchar(50),
+    NameDEU nvarchar(50),
+    NameFRA nvarchar(50),
+    NameESP nvarchar(50),
+    NameSLV nvarchar(50),
+    NameHRV nvarchar(50),
+    NameELL nvarchar(50),
+    SapTPLNR nvarchar(30),
+    DescriptionENU nvarchar(100),
+    DescriptionDEU nvarchar(100),
+    DescriptionFRA nvarchar(100),
+    DescriptionESP nvarchar(100),
+    DescriptionSLV nvarchar(100),
+    DescriptionHRV nvarchar(100),
+    DescriptionELL nvarchar(100),
+    CreationDate datetime,
+    CreationOrigin int,
+    CreatedByLogin nvarchar(50),
+    CreatedOnMachine nvarchar(50),
+    ExcludedFromSAP bit,
+    GPS_Latitude float,
+    GPS_Longitude float,
+    GPS_InitData nvarchar(100)
+);
+
+CREATE TABLE MntLocationType (
+    LocationTypeID uniqueidentifier NOT NULL PRIMARY KEY,
+    Name nvarchar(256),
+    BitmapBLOB image,
+    SizeBitmapBLOB int,
+    UserDefined int NOT NULL,
+    Deleted datetime,
+    NameENU nvarchar(256),
+    NameDEU nvarchar(256),
+    NameFRA nvarchar(256),
+    NameESP nvarchar(256),
+    NameSLV nvarchar(256),
+    NameHRV nvarchar(256),
+    NameELL nvarchar(256),
+    SAP bit,
+    Designation int,
+    SubSystem int,
+    ShortName nvarchar(256)
+);
+
+CREATE TABLE MntAssetType (
+    AssetTypeID uniqueidentifier NOT NULL PRIMARY KEY,
+    ParentAssetTypeID uniqueidentifier,
+    Name nvarchar(50),
+    MntGroupTypeID uniqueidentifier,
+    MntAssetTypeDescriptionID uniqueidentifier,
+    Manufacturer nvarchar(50),
+    Deleted datetime,
+    RelayTypeID uniqueidentifier,
+    RelayModNumID uniqueidentifier,
+    NameENU nvarchar(50),
+    NameDEU nvarchar(50),
+    NameFRA nvarchar(50),
+    NameESP nvarchar(50),
+    NameSLV nvarchar(50),
+    NameHRV nvarchar(50),
+    NameELL nvarchar(50),
+    SafetyTestSupport bit,
+    MntTechnologyID uniqueidentifier,
+    AssignedAssets bit
+);
+
+CREATE TABLE MntAssetTypeDescription (
+    MntAssetTypeDescriptionID uniqueidentifier NOT NULL PRIMARY KEY,
+    Description nvarchar(50),
+    GroupType nvarchar(50) NOT NULL,
+    UserDefined int NOT NULL,
+    Deleted datetime,
+    DescriptionENU nvarchar(50),
+    DescriptionDEU nvarchar(50),
+    DescriptionFRA nvarchar(50),
+    DescriptionESP nvarchar(50),
+    DescriptionSLV nvarchar(50),
+    DescriptionHRV nvarchar(50),
+    DescriptionELL nvarchar(50)
+);
+
+CREATE TABLE MntGroupType (
+    MntGroupTypeID uniqueidentifier NOT NULL PRIMARY KEY,
+    GroupType nvarchar(50) NOT NULL,
+    Description nvarchar(100),
+    DescriptionENU nvarchar(100),
+    DescriptionDEU nvarchar(100),
+    DescriptionFRA nvarchar(100),
+    DescriptionESP nvarchar(100),
+    DescriptionSLV nvarchar(100),
+    DescriptionHRV nvarchar(100),
+    DescriptionELL nvarchar(100),
+    BitmapBLOB image,
+    SizeBitmapBLOB int,
+    UserDefined int NOT NULL,
+    Deleted datetime,
+    AssetFamilyID uniqueidentifier,
+    Device int NOT NULL,
+    Technology bit,
+    SAP bit,
+    HasObjectNames bit,
+    ValidationTableID uniqueidentifier,
+    AssignedAssets bit
+);
+
+CREATE TABLE MntDevice (
+    MntDeviceID uniqueidentifier NOT NULL PRIMARY KEY,
+    AssetID uniqueidentifier,
+    Serial nvarchar(256),
+    DeviceID nvarchar(256),
+    StatusID uniqueidentifier,
+    L1 bit,
+    L2 bit,
+    L3 bit,
+    Neutral bit,
+    Deleted datetime,
+    ManufacturingYear int,
+    ManufacturingMonth int,
+    PurchasingDate datetime,
+    ComissioningDate datetime,
+    ModelNumber nvarchar(256),
+    DeviceVoltageLevel uniqueidentifier
+);
+
+CREATE TABLE MntTechnology (
+    MntTechnologyID uniqueidentifier NOT NULL PRIMARY KEY,
+    MntGroupTypeID uniqueidentifier,
+    UserDefined bit,
+    ShortName nvarchar(256),
+    Deleted datetime,
+    DisplayENU nvarchar(256),
+    DisplayDEU nvarchar(256),
+    DisplayFRA nvarchar(256),
+    DisplayESP nvarchar(256),
+    DisplaySLV nvarchar(256),
+    DisplayHRV nvarchar(256),
+    DisplayELL nvarchar(256),
+    IsFirmware bit
+);
