@@ -2,7 +2,6 @@ using BelriTo.DataModel;
 using BelriTo.DataModel.Entities;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Core.EntityClient;
-using BelriTo.BusinessLogic.TreeProperties.Helper;
 namespace BelriTo.BusinessLogic
 {
     public static class DeviceBL

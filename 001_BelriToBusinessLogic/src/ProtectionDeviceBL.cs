@@ -1,5 +1,3 @@
-using BelriTo.BusinessLogic.TreeProperties.Entities;
-using BelriTo.BusinessLogic.TreeProperties.Helper;
 using BelriTo.BusinessLogic.Utility;
 using BelriTo.DataModel;
 using BelriTo.DataModel.Entities;
