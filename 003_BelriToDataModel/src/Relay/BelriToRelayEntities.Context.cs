@@ -389,9 +389,9 @@ namespace BelriTo.DataModel.Relay
     
             // "GetCapeRelayProperties" must match the function import name in the model, and the
             // parameter names "AssetID" and "Language" must match its declared parameters, or the
-            // call fails at run time. The ObjectResult streams rows from an open reader, so it can
-            // be enumerated only once and should be read before the context is disposed.
-            return base.ExecuteFunction<CapeAssetProperties>("GetCapeRelayProperties", assetIDParameter, languageParameter);
+            // call fails at run time. The rows are buffered, not streamed, so the ObjectResult can
+            // be read once even after the context is disposed.
+            return base.ExecuteFunction<CapeAssetProperties>("GetCapeRelayProperties", new ExecutionOptions(MergeOption.AppendOnly, false), assetIDParameter, languageParameter);
         }
     
         /// <summary>
