@@ -25,14 +25,15 @@ namespace BelriTo.Tests
     /// </summary>
     public static class TestDatabase
     {
+        public static readonly string File = Path.Combine(Path.GetTempPath(), "BelriTo.Tests", "BelriTo.db");
+
         public static string Create()
         {
-            string directory = Path.Combine(Path.GetTempPath(), "BelriTo.Tests");
+            string directory = Path.GetDirectoryName(File), file = File;
             Directory.CreateDirectory(directory);
             AppDomain.CurrentDomain.SetData("DataDirectory", directory);
-            string file = Path.Combine(directory, "BelriTo.db");
-            File.Delete(file);
-            string script = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "BelriTo.sql"));
+            System.IO.File.Delete(file);
+            string script = System.IO.File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "BelriTo.sql"));
             Execute(file, script);
             return file;
         }
