@@ -382,6 +382,8 @@ namespace BelriTo.Stubs
                 types[i] = sample != null ? sample.GetType() : reader.GetFieldType(i);
                 if (types[i] == typeof(long) && rows.All(row => row[i] is DBNull || (long)row[i] == (int)(long)row[i]))
                     types[i] = typeof(int);
+                if (!new[] { typeof(Guid), typeof(int), typeof(long), typeof(bool), typeof(double), typeof(DateTime), typeof(byte[]) }.Contains(types[i]))
+                    types[i] = typeof(string);
                 w.Write(0);
                 w.Write((ushort)0x0001);
                 WriteTypeInfo(w, types[i]);
@@ -428,7 +430,7 @@ namespace BelriTo.Stubs
         static void WriteValue(BinaryWriter w, Type type, object value)
         {
             bool isNull = value is DBNull;
-            if (type == typeof(byte[]) || type == typeof(string) || !new[] { typeof(Guid), typeof(int), typeof(long), typeof(bool), typeof(double), typeof(DateTime) }.Contains(type))
+            if (type == typeof(byte[]) || type == typeof(string))
             {
                 byte[] bytes = isNull ? null : value as byte[] ?? Encoding.Unicode.GetBytes(Convert.ToString(value));
                 w.Write(isNull ? (ushort)0xFFFF : (ushort)bytes.Length);
