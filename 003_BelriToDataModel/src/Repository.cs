@@ -150,9 +150,9 @@ namespace BelriTo.DataModel
         /// <param name="entity"></param>
         public void UpdateOnSubmit(T entity)
         {
-            // Attach adds the entity as unchanged, so only properties set after this call are
-            // saved.
+            // Attached and marked modified, so every property is saved as the entity stands.
             objectContext.Attach(entity);
+            dataContext.ObjectStateManager.ChangeObjectState(entity, System.Data.Entity.EntityState.Modified);
         }
         
         /// <summary>
@@ -164,6 +164,7 @@ namespace BelriTo.DataModel
             foreach (T entity in entities)
             {
                 objectContext.Attach(entity);
+                dataContext.ObjectStateManager.ChangeObjectState(entity, System.Data.Entity.EntityState.Modified);
             }
         }
 

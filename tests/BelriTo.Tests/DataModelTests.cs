@@ -32,6 +32,8 @@ namespace BelriTo.Tests
             }
             using (var repository = new Repository<MntFolder>())
             {
+                // A detached entity changed before the call is saved as it stands.
+                repository.UpdateOnSubmit(new MntFolder { FolderId = first, NameENU = "Main grid" });
                 var station = new MntFolder { FolderId = second, ParentFolderId = first, NameENU = "Station" };
                 repository.UpdateOnSubmit(station);
                 station.NameENU = "Substation";
@@ -40,6 +42,7 @@ namespace BelriTo.Tests
             using (var repository = new Repository<MntFolder>())
             {
                 Assert.Equal("Substation", repository.FirstEntity(f => f.FolderId == second).NameENU);
+                Assert.Equal("Main grid", repository.FirstEntity(f => f.FolderId == first).NameENU);
                 repository.DeleteOnSubmit(repository.FirstEntity(f => f.FolderId == second));
                 repository.SubmitChanges();
                 Assert.Equal(new[] { first }, repository.GetAllEntities().Select(f => f.FolderId));
