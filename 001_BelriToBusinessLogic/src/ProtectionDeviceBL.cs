@@ -11,10 +11,12 @@ namespace BelriTo.BusinessLogic
     public static partial class ProtectionDeviceBL
     {
         /// <summary>
-        /// Static context shared by every call; GetProtectionDevices replaces it on each call and
-        /// never disposes it.
+        /// Context of the call running on this thread; each public call opens its own and disposes
+        /// it when done.
         /// </summary>
+        [ThreadStatic]
         static BelriToLocationEntities dataContext = null;
+        [ThreadStatic]
         static BelriToLocationEntities dbContext = null;      
         public class FolderNode
         {
@@ -42,6 +44,7 @@ namespace BelriTo.BusinessLogic
             // way.
             AssetIDs = AssetIDs.Distinct().ToList();
             Assets = ExecuteGetProtectionDevices(AssetIDs, Guid);
+            dataContext.Dispose();
             return Assets;
         }
         /// <summary>
@@ -119,8 +122,7 @@ namespace BelriTo.BusinessLogic
             }
             finally
             {
-                // Always disposes the shared static context, so overlapping calls can see it
-                // disposed.
+                // Disposes the context this call opened on its thread.
                 dbContext.Dispose();
             }
         }
@@ -149,14 +151,15 @@ namespace BelriTo.BusinessLogic
                 if (subassets.Count() > 0)
                 {
                     assets.AddRange(subassets);
-                    // Stops only this level's loop; outer recursion levels still continue adding
-                    // folders.
+                    // Stops this level's loop; each outer level stops once its child returns.
                     if (assets.Count >= 1000)
                         break;
 
                 }
                 // Depth-first: a child's whole subtree is merged before its next sibling.
                 MergeWithChildrenNodes(node.FolderId, assets, locationName + "/" + node.LocationName);
+                if (assets.Count >= 1000)
+                    break;
             }
         }
         private static List<FolderNode> GetChildrenNodes(Guid parentFolderId)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using BelriTo.BusinessLogic;
 using BelriTo.BusinessLogic.Utility;
 using BelriTo.DataModel.Entities;
@@ -31,6 +32,12 @@ namespace BelriTo.Tests
             };
             devices = ProtectionDeviceBL.GetProtectionDevices(selection).Cast<ProtectionDevice>().ToList();
             Assert.Equal(new[] { "R1", "R2", "R3", "R4" }, devices.Select(d => d.Name).OrderBy(n => n));
+
+            // Calls at the same time each walk through their own context.
+            var counts = new int[20];
+            Parallel.For(0, counts.Length, i => counts[i] = ProtectionDeviceBL.GetProtectionDevices(
+                new List<LocationUtility> { new LocationUtility { LocationID = tree.Root, Include = true } }).Cast<ProtectionDevice>().Count());
+            Assert.All(counts, c => Assert.Equal(4, c));
         }
 
         [DatabaseFact]
@@ -47,6 +54,10 @@ namespace BelriTo.Tests
             Assert.Equal("S-2", r2.SerialNumber);
 
             Assert.Empty(ProtectionDeviceBL.GetProtectionDevicesByFolderId(Guid.NewGuid()));
+
+            var counts = new int[20];
+            Parallel.For(0, counts.Length, i => counts[i] = ProtectionDeviceBL.GetProtectionDevicesByFolderId(tree.Root).Count);
+            Assert.All(counts, c => Assert.Equal(4, c));
         }
 
         [Fact]
