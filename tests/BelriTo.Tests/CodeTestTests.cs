@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using BelriTo.CodeTest.ZentevoTest.BLTest;
 using BelriTo.DataModel.Entities;
 using Xunit;
@@ -44,6 +45,11 @@ namespace BelriTo.Tests
             Assert.Equal(all, overlapping.Select(d => d.Name).OrderBy(n => n));
 
             Assert.Throws<InvalidOperationException>(() => ProtectionDeviceBL.GetLocationAssets(Guid.NewGuid()));
+
+            // Walks at the same time each keep their own context.
+            var counts = new int[20];
+            Parallel.For(0, counts.Length, i => counts[i] = ProtectionDeviceBL.GetLocationAssets(tree.Root).Count);
+            Assert.All(counts, c => Assert.Equal(4, c));
         }
     }
 }

@@ -35,7 +35,9 @@ namespace BelriTo.CodeTest.ZentevoTest.BLTest
             );
 
             // Return location list from folders query results
-            return rootFolders.ToList();
+            List<Location> locations = rootFolders.ToList();
+            BLBase.dataContextEntityFramework.Dispose();
+            return locations;
         }
 
         /// <summary>
@@ -58,7 +60,9 @@ namespace BelriTo.CodeTest.ZentevoTest.BLTest
             );
 
             // Return location list from folders query results
-            return childFolders.ToList();
+            List<Location> locations = childFolders.ToList();
+            BLBase.dataContextEntityFramework.Dispose();
+            return locations;
         }
 
         /// <summary>
@@ -80,7 +84,9 @@ namespace BelriTo.CodeTest.ZentevoTest.BLTest
             );
 
             // Return location list from folders query results
-            return rootFolders.ToList();
+            List<Location> locations = rootFolders.ToList();
+            BLBase.dataContextLINQToSql.Dispose();
+            return locations;
         }
 
         /// <summary>
@@ -103,7 +109,9 @@ namespace BelriTo.CodeTest.ZentevoTest.BLTest
             );
 
             // Return location list from folders query results
-            return childFolders.ToList();            
+            List<Location> locations = childFolders.ToList();
+            BLBase.dataContextLINQToSql.Dispose();
+            return locations;
         }        
     }
 }

@@ -12,7 +12,7 @@ namespace BelriTo.CodeTest.ZentevoTest.BLTest
     {
         /// <summary>
         /// Protection devices directly in a folder whose asset type belongs to the asset group, read
-        /// through the shared Entity Framework context; each carries the given location name.
+        /// through the walk's Entity Framework context; each carries the given location name.
         /// </summary>
         private static IEnumerable<ProtectionDevice> GetProtectionDevices(Guid folderId, Guid assetGroupId, string locationName)
         {

@@ -34,11 +34,16 @@ namespace BelriTo.CodeTest.ZentevoTest.BLTest
             BLBase.dataContextEntityFramework = new BelriToLocationEntities();
 
 
-            MntFolder SelectedLocation = BLBase.dataContextEntityFramework.MntFolders.First(l => l.FolderId == LocationID);
+            try
+            {
+                MntFolder SelectedLocation = BLBase.dataContextEntityFramework.MntFolders.First(l => l.FolderId == LocationID);
 
-            GetLocationAssets(SelectedLocation, AssetGroupID, ref AssetList);
-
-            BLBase.dataContextEntityFramework.Dispose();
+                GetLocationAssets(SelectedLocation, AssetGroupID, ref AssetList);
+            }
+            finally
+            {
+                BLBase.dataContextEntityFramework.Dispose();
+            }
 
             return AssetList;
         }
@@ -80,6 +85,7 @@ namespace BelriTo.CodeTest.ZentevoTest.BLTest
 
 
             AssetList = GetDevices(AssetInLocation ,AssetGroupID );
+            BLBase.dataContextEntityFramework.Dispose();
 
             return AssetList;
         }
@@ -106,6 +112,7 @@ namespace BelriTo.CodeTest.ZentevoTest.BLTest
             AssetInLocation = AssetInLocation.Distinct().ToList();
 
             AssetList = GetDevices2(AssetInLocation, AssetGroupID);
+            BLBase.dataContextEntityFramework.Dispose();
 
             return AssetList;
         }
@@ -142,11 +149,16 @@ namespace BelriTo.CodeTest.ZentevoTest.BLTest
             BLBase.dataContextLINQToSql = new Database.BelriToDatabaseDataContext();
 
 
-            Database.MntFolder SelectedLocation = BLBase.dataContextLINQToSql.MntFolders.First(l => l.FolderId == LocationID);
+            try
+            {
+                Database.MntFolder SelectedLocation = BLBase.dataContextLINQToSql.MntFolders.First(l => l.FolderId == LocationID);
 
-            GetLocationAssetsLINQToSql(SelectedLocation, AssetGroupID, ref AssetList);
-
-            BLBase.dataContextLINQToSql.Dispose();
+                GetLocationAssetsLINQToSql(SelectedLocation, AssetGroupID, ref AssetList);
+            }
+            finally
+            {
+                BLBase.dataContextLINQToSql.Dispose();
+            }
 
             return AssetList;
         }
