@@ -51,24 +51,12 @@ namespace BelriTo.Stubs
             new Thread(Accept) { IsBackground = true }.Start();
         }
 
-        public void Stop()
-        {
-            listener.Stop();
-        }
-
         void Accept()
         {
-            try
+            while (true)
             {
-                while (true)
-                {
-                    TcpClient client = listener.AcceptTcpClient();
-                    new Thread(() => Serve(client)) { IsBackground = true }.Start();
-                }
-            }
-            catch (SocketException)
-            {
-                // The listener was stopped.
+                TcpClient client = listener.AcceptTcpClient();
+                new Thread(() => Serve(client)) { IsBackground = true }.Start();
             }
         }
 
@@ -253,25 +241,9 @@ namespace BelriTo.Stubs
             switch (type)
             {
                 case 0x24: // GUIDN
-                case 0x26: // INTN
-                case 0x68: // BITN
-                case 0x6D: // FLTN
-                case 0x6F: // DATETIMN
                     r.ReadByte();
                     byte[] value = r.ReadBytes(r.ReadByte());
-                    if (value.Length == 0)
-                        return DBNull.Value;
-                    if (type == 0x24)
-                        return new Guid(value).ToString();
-                    if (type == 0x26)
-                        return value.Length == 8 ? BitConverter.ToInt64(value, 0) : value.Length == 4 ? BitConverter.ToInt32(value, 0) : value.Length == 2 ? BitConverter.ToInt16(value, 0) : value[0];
-                    if (type == 0x68)
-                        return value[0] != 0;
-                    if (type == 0x6D)
-                        return value.Length == 8 ? BitConverter.ToDouble(value, 0) : BitConverter.ToSingle(value, 0);
-                    return value.Length == 8
-                        ? BaseDate.AddDays(BitConverter.ToInt32(value, 0)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(value, 4) / 0.3))
-                        : BaseDate.AddDays(BitConverter.ToUInt16(value, 0)).AddMinutes(BitConverter.ToUInt16(value, 2));
+                    return value.Length == 0 ? (object)DBNull.Value : new Guid(value).ToString();
                 case 0xE7: // NVARCHAR
                     r.ReadUInt16();
                     r.ReadBytes(Collation.Length);
