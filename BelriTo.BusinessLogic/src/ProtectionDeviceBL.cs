@@ -30,8 +30,6 @@ namespace BelriTo.BusinessLogic
         public static IEnumerable GetProtectionDevices(List<LocationUtility> SelectedLocations)
         {           
             IEnumerable Assets;
-            // Passed unchanged to ExecuteGetProtectionDevices on every call.
-            Guid Guid = new Guid("BCA4C665-BAAA-4BBD-8121-65FE41D40EA2");
             //order by level
             SelectedLocations = SelectedLocations.OrderBy(l => l.LocationLevel).ToList();
             dataContext = new BelriToLocationEntities();
@@ -43,7 +41,7 @@ namespace BelriTo.BusinessLogic
             // Union already drops repeats, so this only matters when the list is built some other
             // way.
             AssetIDs = AssetIDs.Distinct().ToList();
-            Assets = ExecuteGetProtectionDevices(AssetIDs, Guid);
+            Assets = ExecuteGetProtectionDevices(AssetIDs, ProtectionDeviceGroupID);
             dataContext.Dispose();
             return Assets;
         }
@@ -71,7 +69,6 @@ namespace BelriTo.BusinessLogic
                 guidCompare.SetForExceptMethod();
                 AssetIDs = AssetIDs.Except(FolderAssetsIds, guidCompare).ToList();
             }
-            List<LocationUtility> ChildLocations = new List<LocationUtility>();
             IQueryable<LocationUtility> FolderChildLocations = (from l in dataContext.MntFolders
                                                                 where
                                                                l.ParentFolderId == Location.LocationID
@@ -81,7 +78,7 @@ namespace BelriTo.BusinessLogic
                                                                    Include = Location.Include,
                                                                    Processed = Location.Processed
                                                                });
-            ChildLocations = (from l in FolderChildLocations select l).ToList();
+            List<LocationUtility> ChildLocations = FolderChildLocations.ToList();
             
             foreach(LocationUtility ChildLocation in ChildLocations)
             {

@@ -73,7 +73,7 @@ namespace BelriTo.CodeTest.ZentevoTest.BLTest
        /// </summary>
        public static List<ProtectionDevice> GetLocationAssets2(Guid LocationID)
         {
-            List<ProtectionDevice> AssetList = new List<ProtectionDevice>();
+            List<ProtectionDevice> AssetList;
             Guid AssetGroupID = new Guid("BCA4C665-BAAA-4BBD-8121-65FE41D40EA2");
 
             BLBase.dataContextEntityFramework = new BelriToLocationEntities();
@@ -127,8 +127,7 @@ namespace BelriTo.CodeTest.ZentevoTest.BLTest
 
             AssetUtilityList.AddRange(assetPath.ToList());
 
-            var allLocations = new List<Guid>();
-            allLocations = BLBase.dataContextEntityFramework.MntFolders.Where(l => l.ParentFolderId == LocationID).Select(l => l.FolderId).ToList();
+            var allLocations = BLBase.dataContextEntityFramework.MntFolders.Where(l => l.ParentFolderId == LocationID).Select(l => l.FolderId).ToList();
 
             foreach (var item in allLocations)
             {
