@@ -9,7 +9,7 @@ using Xunit;
 namespace BelriTo.Tests
 {
     /// <summary>
-    /// LINQ to SQL jobs through the SQL Server stand-in, which App.config names on 127.0.0.1,14330.
+    /// The LINQ to SQL walks through the SQL Server stand-in, which App.config names on 127.0.0.1,14330.
     /// </summary>
     public class LinqToSqlTests
     {

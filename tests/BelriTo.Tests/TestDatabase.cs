@@ -29,13 +29,13 @@ namespace BelriTo.Tests
 
         public static string Create()
         {
-            string directory = Path.GetDirectoryName(File), file = File;
+            string directory = Path.GetDirectoryName(File);
             Directory.CreateDirectory(directory);
             AppDomain.CurrentDomain.SetData("DataDirectory", directory);
-            System.IO.File.Delete(file);
+            System.IO.File.Delete(File);
             string script = System.IO.File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "BelriTo.sql"));
-            Execute(file, script);
-            return file;
+            Execute(File, script);
+            return File;
         }
 
         public static void Execute(string file, string sql, params object[] values)
